@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using IWshRuntimeLibrary;
 using System.IO;
 using System.Management;
 using SQLite;
@@ -82,8 +81,8 @@ namespace Smiper2014
                 Application.EnableVisualStyles();
 
                 // Keeps the drive root of the system directory, e.g. "C:\Windows\system32" gives
-                // "C:\".
-                winroot = Environment.SystemDirectory.Substring(0,3); //c:\\ windows c:\\
+                // "C:\". Where there is no system directory (Mono on Linux), the default stays.
+                if (Environment.SystemDirectory.Length >= 3) winroot = Environment.SystemDirectory.Substring(0,3); //c:\\ windows c:\\
 
                 // message.txt is a one-shot notice: it is shown with time 0 and then deleted.
                 if (System.IO.File.Exists("message.txt"))
@@ -156,6 +155,10 @@ namespace Smiper2014
                 {
                     slid = Int32.Parse(System.IO.File.ReadAllText("settings/slider.ini"));
                     
+                }
+                if (System.IO.File.Exists("settings/server.ini"))
+                {
+                    server = System.IO.File.ReadAllText("settings/server.ini").Trim();
                 }
                 #endregion
 

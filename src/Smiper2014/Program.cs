@@ -7,7 +7,6 @@ using System.Drawing.Drawing2D;
 using MoveForm;
 using System.Runtime.InteropServices;
 using System.IO.IsolatedStorage;
-using IWshRuntimeLibrary;
 
 namespace Smiper2014
 {

@@ -9,7 +9,6 @@ using System.Security;
 using System.Diagnostics;
 using Microsoft.Win32;
 using System.IO;
-using CloudToolkitN6.GeneralNS;
 using System.Media;
 using Bunifu.CMD;
 using System.Net.Configuration;
