@@ -114,6 +114,23 @@ namespace Smiper2014.Tests
             return dir;
         }
 
+        /// <summary>
+        /// An EICAR file reported to the Action Center, back once its row is shown and its path
+        /// is in the history (the history is cleared while the list is empty, so the report may
+        /// need repeating).
+        /// </summary>
+        public static string Threat(string name)
+        {
+            string file = Path.Combine(Folder("threat"), name);
+            File.WriteAllText(file, Eicar);
+            Assert.True(WaitFor(() =>
+            {
+                Program.ThreatLog.insert("<path>" + file + "</path><type>Signature</type>");
+                return WaitFor(() => Ui(() => Program.ThreatLog.Visible && Program.ThreatLog.histoty.Contains(file)), 2);
+            }));
+            return file;
+        }
+
         public static bool Queued(string text)
         {
             return WaitFor(() => Ui(() => Program.messagebox.messages.Any(m => m.Contains(text))), 10);
