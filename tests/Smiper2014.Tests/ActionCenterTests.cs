@@ -85,7 +85,7 @@ namespace Smiper2014.Tests
             {
                 Program.ThreatLog.insert("<path>" + other + "</path><type>Signature</type>");
                 System.Threading.Thread.Sleep(500);
-                Assert.False(App.Ui(() => Program.ThreatLog.histoty.Contains(other)));
+                Assert.False(App.Listed(p => p == other, 0.5));
             }
             finally { Program.s5 = true; }
             File.Delete(file);

@@ -136,9 +136,16 @@ namespace Smiper2014.Tests
             return WaitFor(() => Ui(() => Program.messagebox.messages.Any(m => m.Contains(text))), 10);
         }
 
+        /// <summary>A row of the Action Center names the path.</summary>
         public static bool Listed(string path)
         {
-            return WaitFor(() => Ui(() => Program.ThreatLog.histoty.Contains(path)));
+            return Listed(p => p == path);
+        }
+
+        public static bool Listed(Func<string, bool> path, double seconds = 20)
+        {
+            DataGridView grid = Get<DataGridView>(Program.ThreatLog, "grid");
+            return WaitFor(() => Ui(() => grid.Rows.Cast<DataGridViewRow>().Any(r => path((string)r.Cells[5].Value))), seconds);
         }
     }
 }

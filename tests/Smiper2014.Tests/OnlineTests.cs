@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Bunifu.KenyanExperts;
@@ -28,11 +29,15 @@ namespace Smiper2014.Tests
             string file = Definitions(next, "44d88612fea8a8f36de82e1278abb02f\n" + added + "\n");
             try
             {
+                // The balloon is offered once a run; other tests' online checks may have used it.
+                typeof(trayicon).GetField("shown", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(Program.icon, false);
                 Program.icon.checkmessage();
                 Assert.Equal(App.ServerUrl + "definitions/" + next + ".sdd", App.Get<string>(Program.icon, "lasturl"));
                 Assert.Equal(DTHasher.GetMD5Hash(file), App.Get<string>(Program.icon, "lastchksum"));
-                Assert.True(Program.trayupdate);
-
+                Assert.True(App.Get<bool>(Program.icon, "shown"));
+                // A balloon shown later (threats) closes this one and clears the flag: the click
+                // is taken while it stands.
+                Program.trayupdate = true;
                 App.Ui(() => App.Call(Program.icon, "notifier_BalloonTipClicked", null, EventArgs.Empty));
                 Assert.True(App.Queued("updated to version " + next));
                 Assert.Equal(next, Version());
