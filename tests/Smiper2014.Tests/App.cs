@@ -66,6 +66,9 @@ namespace Smiper2014.Tests
         public static void Ui(Action a) { Program.ThreatLog.Invoke(a); }
         public static T Ui<T>(Func<T> f) { return (T)Program.ThreatLog.Invoke(f); }
 
+        /// <summary>Starts on the UI thread and returns at once, for what opens a modal window.</summary>
+        public static void Later(Action a) { Program.ThreatLog.BeginInvoke(a); }
+
         public static T Open<T>() where T : Form
         {
             try { return Application.OpenForms.OfType<T>().LastOrDefault(); }

@@ -37,8 +37,11 @@ namespace Smiper2014.Tests
                 Assert.True(App.Get<bool>(Program.icon, "shown"));
                 // A balloon shown later (threats) closes this one and clears the flag: the click
                 // is taken while it stands.
-                Program.trayupdate = true;
-                App.Ui(() => App.Call(Program.icon, "notifier_BalloonTipClicked", null, EventArgs.Empty));
+                App.Ui(() =>
+                {
+                    Program.trayupdate = true;
+                    App.Call(Program.icon, "notifier_BalloonTipClicked", null, EventArgs.Empty);
+                });
                 Assert.True(App.Queued("updated to version " + next));
                 Assert.Equal(next, Version());
                 Assert.Contains(added, Program.heuristics);
