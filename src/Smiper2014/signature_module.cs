@@ -34,13 +34,14 @@ namespace Smiper2014
         }
 
         /// <summary>
-        /// False for a folder, a missing path or a file that can't be read.
+        /// False for a folder, a missing path, a file that can't be read or an empty one (what
+        /// Disinfect leaves; devices such as /dev/zero also show as empty files under Mono).
         /// </summary>
         public static bool IS_INFECTED(string path)
         {
             try
             {
-                return File.Exists(path) && checkdb(path);
+                return File.Exists(path) && new FileInfo(path).Length > 0 && checkdb(path);
             }
             catch (Exception)
             {

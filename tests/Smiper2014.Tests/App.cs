@@ -69,6 +69,13 @@ namespace Smiper2014.Tests
         /// <summary>Starts on the UI thread and returns at once, for what opens a modal window.</summary>
         public static void Later(Action a) { Program.ThreatLog.BeginInvoke(a); }
 
+        /// <summary>Closes a window and waits until it is gone (a modal one ends its loop first).</summary>
+        public static void Close(Form form)
+        {
+            Ui(() => form.Close());
+            Assert.True(WaitFor(() => Ui(() => !Application.OpenForms.Cast<Form>().Contains(form))));
+        }
+
         public static T Open<T>() where T : Form
         {
             try { return Application.OpenForms.OfType<T>().LastOrDefault(); }

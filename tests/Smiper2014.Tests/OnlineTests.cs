@@ -92,7 +92,7 @@ namespace Smiper2014.Tests
                 }
                 finally { Program.server = server; }
             }
-            finally { App.Ui(() => gui.Close()); }
+            finally { App.Close(gui); }
         }
 
         [Fact]

@@ -78,7 +78,7 @@ namespace Smiper2014.Tests
                 App.Click(App.Get<Button>(gui, "button6"));
                 Assert.True(App.Queued("Removable media not found"));
             }
-            finally { App.Ui(() => gui.Close()); }
+            finally { App.Close(gui); }
         }
 
         [Fact]

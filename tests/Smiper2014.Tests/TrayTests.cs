@@ -18,6 +18,7 @@ namespace Smiper2014.Tests
         [Fact]
         public void TrayClickOpensOneGuiBehindTheSplashAndClosingLetsItOpenAgain()
         {
+            Assert.Equal(0, Guis());
             App.Ui(() => App.Call(Program.icon, "notifier_MouseClick", Program.icon.notifier, left));
             Assert.Equal(1, Guis());
             Assert.False(Program.rungui);

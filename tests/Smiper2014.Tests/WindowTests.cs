@@ -17,7 +17,7 @@ namespace Smiper2014.Tests
             gui = App.Open<GUI>();
         }
 
-        public void Dispose() { App.Ui(() => gui.Close()); }
+        public void Dispose() { App.Close(gui); }
 
         T Dialog<T>(string opener) where T : Form
         {
@@ -102,7 +102,7 @@ namespace Smiper2014.Tests
             Assert.Contains(File.ReadAllText("database/version.ini").Trim(), App.Ui(() => App.Get<Label>(dialog, "version").Text));
             Assert.Contains(signatures.ToString(), App.Ui(() => App.Get<Label>(dialog, "signatures").Text));
             Assert.Contains(Program.licinfo, text);
-            App.Ui(() => dialog.Close());
+            App.Close(dialog);
         }
 
         [Fact]
@@ -117,11 +117,11 @@ namespace Smiper2014.Tests
             DataGridView grid = App.Get<DataGridView>(list, "grid");
             Assert.True(App.Ui(() => grid.Rows.Cast<DataGridViewRow>().Any(r =>
                 (string)r.Cells[0].Value == "logged.exe" && (string)r.Cells[1].Value == "Signature" && (string)r.Cells[2].Value == "/x/logged.exe" && (string)r.Cells[3].Value == "10:00")));
-            App.Ui(() => list.Close());
+            App.Close(list);
 
             graph chart = Dialog<graph>("toolStripMenuItem5_Click");
             Assert.Equal(today, App.Get<int[]>(chart, "counts")[DateTime.Today.Day - 1]);
-            App.Ui(() => chart.Close());
+            App.Close(chart);
         }
     }
 }
