@@ -313,10 +313,10 @@ namespace Smiper2014
         {
             
             List<string> mylist = new List<string>();
-            FolderBrowser.ShowDialog();
 
-            // An empty SelectedPath means no folder was picked, and nothing is launched.
-            if (FolderBrowser.SelectedPath.Length > 0)
+            // A cancelled dialog or an empty SelectedPath means no folder was picked, and nothing
+            // is launched.
+            if (FolderBrowser.ShowDialog() == DialogResult.OK && FolderBrowser.SelectedPath.Length > 0)
             {
                 mylist.Add(FolderBrowser.SelectedPath);
                 Program.launchscan(mylist, "Custom Scan");
@@ -991,13 +991,13 @@ namespace Smiper2014
                     {
 
                     }
-                    if (Directory.Exists(drive + "'"))
-                    {
-                        Directory.Delete(drive + "'");
-
-                    }
                     try
                     {
+                        if (Directory.Exists(drive + "'"))
+                        {
+                            Directory.Delete(drive + "'");
+
+                        }
                         try
                         {
                             File.WriteAllText(drive + "'", "Sniper fakedoc Immmunization");

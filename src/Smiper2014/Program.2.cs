@@ -13,6 +13,12 @@ namespace Smiper2014
     /// </summary>
     static class Program
     {
+        /// <summary>
+        /// Set first, before the data files below are read: started at login or from a shortcut,
+        /// the program may get another working directory, and its relative paths name the files
+        /// of its own folder.
+        /// </summary>
+        static string home = Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
         public static bool isatrisk = false;
 
         public static bool isheuristicon = false;
@@ -54,8 +60,8 @@ namespace Smiper2014
         public static List<string> MALEXT = new List<string>();       
         public static List<string> scriptexet;       
         /// <summary>
-        /// Relative paths resolve against the current working directory, not necessarily the
-        /// executable's folder.
+        /// Relative paths resolve against the current working directory, which home has set to
+        /// the executable's folder.
         /// </summary>
         public static List<string> KnownExtensions = new List<String>(System.IO.File.ReadAllLines("database/AFCTEXT.DB"));
         public static List<string> byrootnames = new List<String>(System.IO.File.ReadAllLines("database/byrootnames.sdd"));

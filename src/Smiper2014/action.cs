@@ -64,6 +64,8 @@ namespace Smiper2014
 
                             });
                         this.Invoke(updatesection);
+                        // The next row has moved up into index i.
+                        i--;
                     }
                     else if (fi.Length == 0)
                     {
@@ -73,6 +75,7 @@ namespace Smiper2014
                                 grid.Rows.RemoveAt(i);
                             });
                         this.Invoke(updatesection1);
+                        i--;
                     }
                 }
                 Action updatesection2 = null;
@@ -99,8 +102,10 @@ namespace Smiper2014
 
             catch (Exception ex)
             {
-
-
+                // A failed pass re-arms timer1 too, so pruning and the log flush go on, unless the
+                // window has closed for good.
+                try { this.Invoke(new Action(() => { timer1.Enabled = true; })); }
+                catch (Exception) { }
             }
         }
 
@@ -116,7 +121,7 @@ namespace Smiper2014
             {
                 x = x.Replace("/", @"\");
                 int i = x.LastIndexOf(@"\");
-                x = x.Substring(i + 2, x.Length - i - 2);
+                x = x.Substring(i + 1, x.Length - i - 1);
             }
             catch (Exception ex)
             {
@@ -180,7 +185,8 @@ namespace Smiper2014
                             {
                                 // Falls back to the warn image when the file's icon cannot be
                                 // read.
-                                grid.Rows[grid.Rows.Count - 1].Cells[1].Value = System.Drawing.Icon.ExtractAssociatedIcon(path).ToBitmap();
+                                using (System.Drawing.Icon icon = System.Drawing.Icon.ExtractAssociatedIcon(path))
+                                    grid.Rows[grid.Rows.Count - 1].Cells[1].Value = icon.ToBitmap();
                             }
                             catch(Exception ex)
                             {
@@ -374,8 +380,9 @@ namespace Smiper2014
         {
             // filter runs here on the UI thread, so its Invoke calls run directly.
             filter();
-            // Closing only hides the form, so it stays alive to take later reports from insert.
-            e.Cancel = true;
+            // Closing by the user only hides the form, so it stays alive to take later reports from
+            // insert; a shutdown or an exit of the program closes it.
+            e.Cancel = e.CloseReason == CloseReason.UserClosing;
             this.Hide();
         }
 

@@ -52,6 +52,7 @@ namespace Smiper2014
                     // character, or the duplicate check misses.
                     if (!v.Contains("<path>" + e.FullPath + "</path><type>Signature Vir</type>"))
                     {
+                        v.Add("<path>" + e.FullPath + "</path><type>Signature Vir</type>");
                         Program.ThreatLog.insert("<path>" + e.FullPath + "</path><type>Signature Vir</type>");
                     }
                 }
@@ -72,7 +73,8 @@ namespace Smiper2014
                 string[] r = System.IO.File.ReadAllLines("protected.txt");
                 foreach (string s in r)
                 {
-                    listBox2.Items.Add(s);
+                    // Each name follows a newline, so the file's first line is empty.
+                    if (s.Length > 0) listBox2.Items.Add(s);
                 }
             }
         }
@@ -101,7 +103,7 @@ namespace Smiper2014
         {
             // The share listing below starts only after this explorer.exe process (set up hidden
             // in the designer) has exited.
-            process.StartInfo.Arguments = @"\\" + listBox2.SelectedItem.ToString() + "";
+            process.StartInfo.Arguments = @"\\" + selitem + "";
             process.Start();
             process.WaitForExit();
             
@@ -128,15 +130,17 @@ namespace Smiper2014
         {
             try
             {
-                label1.Visible = true;
                 listBox1.Items.Clear();
+                // Read here, so a cleared selection (no item) ends in the catch below.
+                string selitem = listBox2.SelectedItem.ToString();
+                label1.Visible = true;
                 new Thread(() =>
                 {
-                    // Control of connect returns to the UI thread because connect reads and fills
-                    // the list boxes.
+                    // Control of connect returns to the UI thread because connect fills the list
+                    // boxes.
                     this.Invoke((Action)delegate()
                     {
-                        connect(process1, listBox2.SelectedItem.ToString(), listBox1, label1);
+                        connect(process1, selitem, listBox1, label1);
                     });
                 }).Start();
             }
@@ -243,9 +247,11 @@ namespace Smiper2014
                     else
                     {
                         // protect_network marshals back to the UI thread itself, so starting it
-                        // from a new thread is allowed.
+                        // from a new thread is allowed. The share is read here, before the list
+                        // boxes change below.
+                        string share = @"\\" + listBox2.SelectedItem.ToString() + @"\" + listBox1.SelectedItem.ToString().Replace("    [Protected]", "");
                         new Thread(() => {
-                            protect_network(@"\\" + listBox2.SelectedItem.ToString() + @"\" + listBox1.SelectedItem.ToString().Replace("    [Protected]", "")); 				
+                            protect_network(share); 				
                         }).Start();
                         // h marks the share as protected in the listings of this window, and
                         // netwkpaths does the same for the program.
@@ -312,10 +318,10 @@ namespace Smiper2014
         {
             try
             {
-                listBox2.Items.Clear();
                 // File.Create empties the history file, and Close releases the handle so later
-                // appends can open the file.
+                // appends can open the file. The list is cleared only once the file is.
                 File.Create("protected.txt").Close();
+                listBox2.Items.Clear();
             }catch(Exception r)
             {
 

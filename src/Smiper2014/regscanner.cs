@@ -30,13 +30,18 @@ namespace Smiper2014
             regsvals = Bunifu.Registry.Reg.GetAllApps();
         }
 
+        /// <summary>
+        /// Runs on its own thread: only the label update goes to the window's thread, so the
+        /// window keeps painting while this sleeps. It ends once the window is gone.
+        /// </summary>
         private void scan() {
-            this.Invoke(new Action(() => {
+            try {
                 foreach (string a in regsvals) {
-                    vurfiles.Text = a;
+                    this.Invoke(new Action(() => { vurfiles.Text = a; }));
                     System.Threading.Thread.Sleep(1000);
                 }
-            }));
+            }
+            catch (Exception) { }
         }
 
         /// <summary>

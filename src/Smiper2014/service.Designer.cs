@@ -100,6 +100,7 @@ namespace Smiper2014
             this.timer1.Enabled = true;
             this.timer1.Interval = 1000;
             this.timer1.Tick += new System.EventHandler(this.timer1_Tick_1);
+            this.taskbar.ResumeLayout(false);
 
         }
 

@@ -49,8 +49,8 @@ namespace Smiper2014
         #endregion
         /// <summary>
         /// Adds two watchers per ready fixed or removable drive. One reports name changes, the
-        /// other size changes from writes. One try covers every drive, so an error on one drive
-        /// stops setup for the drives after it.
+        /// other size changes from writes. Each drive has its own try, so an error on one drive
+        /// leaves the drives after it protected.
         /// </summary>
         public void protect()
         {
@@ -62,55 +62,64 @@ namespace Smiper2014
                 fsw.Clear();
                 foreach (string s in drives)
                 {
-                    DriveInfo di = new DriveInfo(s);
-                    // Network, optical and RAM drives are skipped. IsReady excludes removable
-                    // slots with no media.
-                    if (((di.DriveType == DriveType.Fixed) || (di.DriveType == DriveType.Removable)) && (di.IsReady))
+                    // Each drive has its own try, so an error on one drive does not stop the rest.
+                    try
                     {
-                        fsw.Add(new FileSystemWatcher(s));
-                        fsw[fsw_cnt].EnableRaisingEvents = true;
-                        fsw[fsw_cnt].IncludeSubdirectories = true;
-                        fsw[fsw_cnt].NotifyFilter = NotifyFilters.FileName;
-                        fsw[fsw_cnt].Changed += new FileSystemEventHandler(monitor_Changed);
-                        fsw[fsw_cnt].Created += new FileSystemEventHandler(monitor_Changed);
-                        fsw[fsw_cnt].Renamed += new RenamedEventHandler(monitor_Changed);
-                        fsw_cnt++;
-
-                        fsw.Add(new FileSystemWatcher(s));
-                        fsw[fsw_cnt].EnableRaisingEvents = true;
-                        fsw[fsw_cnt].IncludeSubdirectories = true;
-                        fsw[fsw_cnt].NotifyFilter = NotifyFilters.Size;
-                        fsw[fsw_cnt].Changed += new FileSystemEventHandler(monitor_Changed);
-                        fsw[fsw_cnt].Created += new FileSystemEventHandler(monitor_Changed);
-                        fsw[fsw_cnt].Renamed += new RenamedEventHandler(monitor_Changed);
-                        fsw_cnt++;
-
-                        #region Startup Scan
-
-                        // Only the drive root is checked, not subfolders. The attribute text looks
-                        // like "Hidden, System, Archive", so a substring test finds the flag.
-                        string[] files = Directory.GetFiles(s);
-                        List<String> Folders = new List<string>();
-                        foreach (string file2 in files)
+                        DriveInfo di = new DriveInfo(s);
+                        // Network, optical and RAM drives are skipped. IsReady excludes removable
+                        // slots with no media.
+                        if (((di.DriveType == DriveType.Fixed) || (di.DriveType == DriveType.Removable)) && (di.IsReady))
                         {
-                            FileInfo f = new FileInfo(file2);
+                            fsw.Add(new FileSystemWatcher(s));
+                            fsw[fsw_cnt].EnableRaisingEvents = true;
+                            fsw[fsw_cnt].IncludeSubdirectories = true;
+                            fsw[fsw_cnt].NotifyFilter = NotifyFilters.FileName;
+                            fsw[fsw_cnt].Changed += new FileSystemEventHandler(monitor_Changed);
+                            fsw[fsw_cnt].Created += new FileSystemEventHandler(monitor_Changed);
+                            fsw[fsw_cnt].Renamed += new RenamedEventHandler(monitor_Changed);
+                            fsw_cnt++;
 
-                            if (((FileAttributes)f.Attributes).ToString().ToLower().Contains("hidden") && (f.Extension.ToLower() == ".exe"))
+                            fsw.Add(new FileSystemWatcher(s));
+                            fsw[fsw_cnt].EnableRaisingEvents = true;
+                            fsw[fsw_cnt].IncludeSubdirectories = true;
+                            fsw[fsw_cnt].NotifyFilter = NotifyFilters.Size;
+                            fsw[fsw_cnt].Changed += new FileSystemEventHandler(monitor_Changed);
+                            fsw[fsw_cnt].Created += new FileSystemEventHandler(monitor_Changed);
+                            fsw[fsw_cnt].Renamed += new RenamedEventHandler(monitor_Changed);
+                            fsw_cnt++;
+
+                            #region Startup Scan
+
+                            // Only the drive root is checked, not subfolders. The attribute text looks
+                            // like "Hidden, System, Archive", so a substring test finds the flag.
+                            string[] files = Directory.GetFiles(s);
+                            List<String> Folders = new List<string>();
+                            foreach (string file2 in files)
                             {
-                                if (signature_module.IS_INFECTED(f.FullName))
+                                FileInfo f = new FileInfo(file2);
+
+                                if (((FileAttributes)f.Attributes).ToString().ToLower().Contains("hidden") && (f.Extension.ToLower() == ".exe"))
                                 {
-                                    Program.ThreatLog.insert("<path>" + f.FullName + "</path><type>Rootkit Vir</type>");
-                                }
-                                else
-                                {
-                                    // A hidden root .exe that is not infected is still logged, but
-                                    // as a bare path without tags.
-                                    Program.ThreatLog.insert(f.FullName);
+                                    if (signature_module.IS_INFECTED(f.FullName))
+                                    {
+                                        Program.ThreatLog.insert("<path>" + f.FullName + "</path><type>Rootkit Vir</type>");
+                                    }
+                                    else
+                                    {
+                                        // A hidden root .exe that is not infected is still logged, but
+                                        // as a bare path without tags.
+                                        Program.ThreatLog.insert(f.FullName);
+                                    }
                                 }
                             }
-                        }
 
-                        #endregion
+                            #endregion
+                        }
+                    }
+                    catch (Exception)
+                    {
+                        // A drive that failed midway may have left a watcher in the list.
+                        fsw_cnt = fsw.Count;
                     }
                 }//each drive
             }
@@ -203,34 +212,41 @@ namespace Smiper2014
             }
             catch (Exception)
             {
-                string[] files = System.IO.Directory.GetFiles("folders");
-                foreach (string s in files)
+                // A handoff folder that can't be listed must not keep the timer off.
+                try
                 {
-                    while (File.Exists(s))
+                    string[] files = System.IO.Directory.GetFiles("folders");
+                    foreach (string s in files)
                     {
-                        try
+                        if (File.Exists(s))
                         {
-                            File.Delete(s);
+                            try
+                            {
+                                File.Delete(s);
+                            }
+                            catch (Exception)
+                            {
+                            }
                         }
-                        catch (Exception)
+                    }
+
+                    files = System.IO.Directory.GetFiles("files");
+                    foreach (string s in files)
+                    {
+                        if (File.Exists(s))
                         {
+                            try
+                            {
+                                File.Delete(s);
+                            }
+                            catch (Exception)
+                            {
+                            }
                         }
                     }
                 }
-
-                files = System.IO.Directory.GetFiles("files");
-                foreach (string s in files)
+                catch (Exception)
                 {
-                    while (File.Exists(s))
-                    {
-                        try
-                        {
-                            File.Delete(s);
-                        }
-                        catch (Exception)
-                        {
-                        }
-                    }
                 }
             }
             media.Enabled = true;
@@ -322,7 +338,7 @@ namespace Smiper2014
                             currentpath = currentpath.ToUpper();
                             currentpath = currentpath.Replace("FILE:///", "");
                             currentpath = currentpath.Replace("/", "\\");
-                            currentpath = currentpath.Replace("%20", " ");
+                            currentpath = Uri.UnescapeDataString(currentpath);
                             System.Console.WriteLine(currentpath);
                             if ((!nav.Contains(currentpath)) && (currentpath.Trim().Length > 0))
                             {

@@ -124,15 +124,15 @@ namespace Smiper2014
                 {
                     string md5new = Bunifu.KenyanExperts.DTHasher.GetMD5Hash("database/susspects.db");
                     string susspectsneww = File.ReadAllText("database/susspects.db");
-                    string older = File.ReadAllText("database/lastsupects.ini");
+                    string older = File.Exists("database/lastsupects.ini") ? File.ReadAllText("database/lastsupects.ini") : "";
                     // Uploads only when the hash has changed. Removing the previous copy sends
-                    // just the appended text, e.g. old "a\n" and new "a\nb\n" send "b\n". The copy
-                    // and hash are saved before sending, so those lines are not sent again even if
-                    // the request fails.
+                    // just the appended text, e.g. old "a\n" and new "a\nb\n" send "b\n"; with no
+                    // previous copy (first run) all of it is sent. The copy and hash are saved
+                    // before sending, so those lines are not sent again even if the request fails.
                     if (susspectslast != md5new)
                     {
                         susspectslast = md5new;
-                        parameters += "suspects=" + susspectsneww.Replace(older,"");
+                        parameters += "suspects=" + (older.Length > 0 ? susspectsneww.Replace(older,"") : susspectsneww);
                         File.Copy("database/susspects.db","database/lastsupects.ini",true);
                       
                         File.WriteAllText("database/lasthash.ini", susspectslast);
@@ -225,11 +225,11 @@ namespace Smiper2014
             {
                 string md5new = Bunifu.KenyanExperts.DTHasher.GetMD5Hash("database/susspects.db");
                 string susspectsneww = File.ReadAllText("database/susspects.db");
-                string older = File.ReadAllText("database/lastsupects.ini");
+                string older = File.Exists("database/lastsupects.ini") ? File.ReadAllText("database/lastsupects.ini") : "";
                 if (susspectslast != md5new)
                 {
                     susspectslast = md5new;
-                    parameters += "suspects=" + susspectsneww.Replace(older, "");
+                    parameters += "suspects=" + (older.Length > 0 ? susspectsneww.Replace(older, "") : susspectsneww);
                     File.Copy("database/susspects.db", "database/lastsupects.ini", true);
                     File.WriteAllText("database/lasthash.ini", susspectslast);
                 }
@@ -370,6 +370,7 @@ namespace Smiper2014
                         datekey = Registry.CurrentUser.CreateSubKey("bunifu_sniper_antimalware");
                     }
                      datekey.SetValue("time", DateTime.Now.Second.ToString());
+                     datekey.Close();
                 }
                 catch
                 {

@@ -67,6 +67,19 @@ namespace Smiper2014.Tests
         }
 
         [Fact]
+        public void ClosingByTheUserHidesTheWindowButAShutdownClosesIt()
+        {
+            Func<CloseReason, bool> cancelled = reason => App.Ui(() =>
+            {
+                FormClosingEventArgs e = new FormClosingEventArgs(reason, false);
+                App.Call(Program.ThreatLog, "OnFormClosing", e);
+                return e.Cancel;
+            });
+            Assert.True(cancelled(CloseReason.UserClosing));
+            Assert.False(cancelled(CloseReason.WindowsShutDown));
+        }
+
+        [Fact]
         public void ARepeatedReportGivesOneRowAndNothingIsListedWhileListingIsOff()
         {
             // While the list is empty its history is cleared on every tick, so the report

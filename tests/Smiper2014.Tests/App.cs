@@ -13,8 +13,9 @@ using Xunit;
 namespace Smiper2014.Tests
 {
     /// <summary>
-    /// Starts the program once, as its user does: Program.Main on its own thread, in a working
-    /// folder holding the shipped data, with settings/server.ini pointing at the server stand-in.
+    /// Starts the program once, as its user does: Program.Main on its own thread, its folder (the
+    /// one it is loaded from) holding the shipped data, with settings/server.ini pointing at the
+    /// server stand-in. It is started from another working folder, as at login.
     /// Main ends in the licence dialog, which the stand-in never passes; its modal loop goes on
     /// running the program's forms and timers, and the tests reach them through Ui.
     /// </summary>
@@ -30,7 +31,9 @@ namespace Smiper2014.Tests
             if (main != null) return;
             Root = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(Root, "Smiper2014.sln"))) Root = Path.GetDirectoryName(Root.TrimEnd('/'));
-            Work = Path.Combine(Path.GetTempPath(), "smiper-tests-" + Process.GetCurrentProcess().Id);
+            Work = AppDomain.CurrentDomain.BaseDirectory;
+            foreach (string dir in new[] { "scratch", "files", "folders", "service", "logs", "server" })
+                if (Directory.Exists(Path.Combine(Work, dir))) Directory.Delete(Path.Combine(Work, dir), true);
             string src = Path.Combine(Root, "src", "Smiper2014");
             foreach (string file in Directory.GetFiles(src, "*", SearchOption.AllDirectories))
             {
@@ -54,7 +57,7 @@ namespace Smiper2014.Tests
             WaitFor(() => { try { new TcpClient("127.0.0.1", port).Close(); return true; } catch (Exception) { return false; } });
             File.WriteAllText(Path.Combine(Work, "settings/server.ini"), ServerUrl);
             Environment.SetEnvironmentVariable("PATH", Path.Combine(Root, "stubs", "bin") + ":" + Environment.GetEnvironmentVariable("PATH"));
-            Directory.SetCurrentDirectory(Work);
+            Directory.SetCurrentDirectory(Path.GetTempPath());
             main = new Thread(() => typeof(Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null));
             main.SetApartmentState(ApartmentState.STA);
             main.IsBackground = true;

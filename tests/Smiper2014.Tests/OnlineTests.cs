@@ -128,6 +128,12 @@ namespace Smiper2014.Tests
             long size = new FileInfo(received).Length;
             Program.icon.checkmessage();
             Assert.Equal(size, new FileInfo(received).Length);
+
+            // With no copy of what was sent before, all of it is sent.
+            File.Delete("database/lastsupects.ini");
+            File.AppendAllText("database/susspects.db", "ffeeddccbbaa99887766554433221100 /tmp/other.exe\n");
+            Program.icon.checkmessage();
+            Assert.Equal(File.ReadAllText("database/susspects.db"), File.ReadAllText(received).Substring((int)size));
         }
     }
 }

@@ -40,6 +40,26 @@ namespace Smiper2014.Tests
         }
 
         [Fact]
+        public void ACancelledFolderPickerStartsNoCustomScan()
+        {
+            App.Ui(() => new GUI().Show());
+            GUI gui = App.Open<GUI>();
+            try
+            {
+                // A folder picked before stays the picker's selection.
+                gui.FolderBrowser.SelectedPath = App.Folder("picked");
+                App.Ui(() => Program.messagebox.messages.Clear());
+                App.Later(() => App.Get<ToolStripMenuItem>(gui, "toolStripMenuItem3").PerformClick());
+                Form picker = null;
+                Assert.True(App.WaitFor(() => (picker = App.Ui(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && !(f is licence)))) != null));
+                App.Close(picker);
+                Assert.False(App.Queued("Custom Scan complete"));
+                Assert.Null(App.Open<virus_scannerv1>());
+            }
+            finally { App.Close(gui); }
+        }
+
+        [Fact]
         public void StopEndsTheScanWithoutAReport()
         {
             string folder = App.Folder("stop");

@@ -1,5 +1,7 @@
 using System;
+using System.Diagnostics;
 using System.IO;
+using System.Windows.Forms;
 using Xunit;
 
 namespace Smiper2014.Tests
@@ -43,6 +45,33 @@ namespace Smiper2014.Tests
             Assert.True(App.WaitFor(() => Directory.GetFiles("folders").Length == 0, 15));
             Assert.Null(App.Open<virus_scannerv1>());
             File.Delete(Path.Combine(folder, "a.exe"));
+        }
+
+        [Fact]
+        public void AHandoffThatCantBeDeletedOrAMissingHandoffFolderLeavesHandoffsGoing()
+        {
+            Timer media = App.Get<Timer>(Program.main, "media");
+            // A gap in the numbers (no 0.tmp) sends the tick to its clean-up.
+            File.WriteAllText("files/1.tmp", "/nowhere");
+            Process.Start("chattr", "+i files/1.tmp").WaitForExit();
+            bool ticked = false;
+            try
+            {
+                App.Later(() => { App.Call(Program.main, "media_Tick", null, EventArgs.Empty); ticked = true; });
+                Assert.True(App.WaitFor(() => ticked, 10));
+            }
+            finally { Process.Start("chattr", "-i files/1.tmp").WaitForExit(); }
+            Assert.True(App.WaitFor(() => !File.Exists("files/1.tmp"), 15));
+
+            File.WriteAllText("files/1.tmp", "/nowhere");
+            Directory.Delete("folders");
+            try
+            {
+                App.Ui(() => App.Call(Program.main, "media_Tick", null, EventArgs.Empty));
+                Assert.True(App.Ui(() => media.Enabled));
+            }
+            finally { Directory.CreateDirectory("folders"); }
+            Assert.True(App.WaitFor(() => !File.Exists("files/1.tmp"), 15));
         }
 
         [Fact]

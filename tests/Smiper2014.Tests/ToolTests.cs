@@ -68,11 +68,34 @@ namespace Smiper2014.Tests
         }
 
         [Fact]
+        public void ImmunizeGoesOnPastARootNameThatAFolderWithFilesHolds()
+        {
+            Directory.CreateDirectory("/'");
+            File.WriteAllText("/'/mine.txt", "mine");
+            try
+            {
+                App.Ui(() => Program.messagebox.messages.Clear());
+                App.Click(App.Get<Button>(gui, "button8"));
+                Assert.True(File.Exists("/'/mine.txt"));
+                Assert.True(File.Exists("/c"));
+                Assert.True(App.Queued("/ Immunized"));
+            }
+            finally
+            {
+                Directory.Delete("/'", true);
+                if (Directory.Exists("/autorun.inf")) Directory.Delete("/autorun.inf", true);
+                foreach (string name in new[] { "/RECYCLER", "/Z", "/c" }) File.Delete(name);
+            }
+        }
+
+        [Fact]
         public void RegistryScanReportsEntriesWhoseProgramIsGone()
         {
             const string run = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Run";
             const string uninstall = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\SmiperTestApp";
-            string present = Path.Combine(App.Folder("installed"), "present.exe");
+            // The scan lower-cases the path it checks, so this one is lower-case.
+            string present = Path.Combine(Path.GetTempPath(), "smiper-" + Guid.NewGuid().ToString("N"), "present.exe");
+            Directory.CreateDirectory(Path.GetDirectoryName(present));
             File.WriteAllText(present, "app");
             using (RegistryKey key = Registry.CurrentUser.CreateSubKey(run))
             {
@@ -87,6 +110,12 @@ namespace Smiper2014.Tests
                 // The menu shows it modal; under Mono a modal window that disposes itself leaves the
                 // GUI disabled, so here it is shown as a plain window.
                 App.Ui(() => new regscanner().Show());
+                // Its picture shows the entries one a second, and the window answers meanwhile.
+                App.Click(App.Get<PictureBox>(App.Open<regscanner>(), "notif"));
+                System.Threading.Thread.Sleep(300);
+                Stopwatch answer = Stopwatch.StartNew();
+                App.Ui(() => { });
+                Assert.True(answer.ElapsedMilliseconds < 1000, answer.ElapsedMilliseconds + " ms");
                 // Each message goes by itself after a while, so what is queued is gathered as it comes.
                 string said = "";
                 Assert.True(App.WaitFor(() => (said += App.Ui(() => string.Join("\n", Program.messagebox.messages))).Contains("Registry Scan Complete"), 60));
@@ -103,6 +132,7 @@ namespace Smiper2014.Tests
                     key.DeleteValue("SmiperTestPresent");
                 }
                 Registry.CurrentUser.DeleteSubKeyTree(uninstall);
+                Directory.Delete(Path.GetDirectoryName(present), true);
                 App.Ui(() => Program.messagebox.messages.Clear());
             }
         }
