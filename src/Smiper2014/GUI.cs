@@ -437,9 +437,9 @@ namespace Smiper2014
               Program.showontop = false;
             }
 
-            // The status badge shows risky while ThreatLog.histoty holds any entry, and secured
+            // The status badge shows risky while ThreatLog.history holds any entry, and secured
             // otherwise.
-            if (Program.ThreatLog.histoty.Count > 0)
+            if (Program.ThreatLog.history.Count > 0)
             {
                 notif.Image = risky.Image;
             }
@@ -666,7 +666,7 @@ namespace Smiper2014
 
             }
             // Set even when the fade failed, since every exception above is swallowed.
-            Program.cloaselaoder = true;
+            Program.closeloader = true;
         }
 
         private void GUI_Load(object sender, EventArgs e)

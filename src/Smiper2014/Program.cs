@@ -37,7 +37,7 @@ namespace Smiper2014
         /// </summary>
         public static service main = new service();
         public static trayicon icon = new trayicon();
-        public static bool cloaselaoder = false;
+        public static bool closeloader = false;
         public static double   loaderopacity = 0.0;
         public static bool s1, MonitorChangesEnabled, ExplorerScanEnabled, s4, s5, s6;
         public static List<String> netwkpaths = new List<string>();

@@ -20,7 +20,7 @@ namespace Smiper2014
         private bool col;
         private SoundPlayer swarn = new SoundPlayer("sounds/warn");
         int cur = 0;
-        public List<string> histoty = new List<string>();
+        public List<string> history = new List<string>();
         bool play = true;
         string logs = "";
         public action()
@@ -88,7 +88,7 @@ namespace Smiper2014
                         // again is listed afresh, and the window hides.
                         if (grid.Rows.Count == 0)
                         {
-                            histoty.Clear();
+                            history.Clear();
                             this.Hide();
                         }
                         // Re-arms timer1, which stopped itself before starting this pass.
@@ -164,21 +164,21 @@ namespace Smiper2014
                 bunifu.xml.XML xm = new bunifu.xml.XML();
                 string path = xm.ParseXML("path", data);
               
-                   // Paths already in histoty are ignored, so repeated reports of one file give
+                   // Paths already in history are ignored, so repeated reports of one file give
                    // one row. Paths of one character or less are dropped.
-                   if (path.Length>1 && !histoty.Contains(path))
+                   if (path.Length>1 && !history.Contains(path))
                 {
                     FileInfo fi = new FileInfo(path);
-                    histoty.Add(path);
+                    history.Add(path);
 
                     string name = fi.Name;
                     string log = "";
                    
                     Invoke(new Action(() =>
                         {
-                            // Threats counts histoty entries, while Infected Objects counts grid
+                            // Threats counts history entries, while Infected Objects counts grid
                             // rows.
-                            label2.Text = "Threats: " + histoty.Count.ToString();
+                            label2.Text = "Threats: " + history.Count.ToString();
                             grid.Rows.Add();
                             grid.Rows[grid.Rows.Count - 1].Cells[0].Value = true;
                             try
@@ -350,7 +350,7 @@ namespace Smiper2014
                     File.AppendAllText("logs/" + day + "/" + tday, logs);
                     logs = "";
                 }
-                histoty.Clear();
+                history.Clear();
                 label2.Visible = false;
             }
             // filter works on a background thread and reaches the grid only through Invoke.
@@ -439,7 +439,7 @@ namespace Smiper2014
                                                {
                                                    ClearAttributes(grid.Rows[i].Cells[5].Value.ToString());
                                                    File.Delete(grid.Rows[i].Cells[5].Value.ToString());
-                                                   histoty.Remove(grid.Rows[i].Cells[5].Value.ToString());
+                                                   history.Remove(grid.Rows[i].Cells[5].Value.ToString());
                                                    grid.Rows[i].Cells[1].Value = done.Image;
                                                    grid.Rows[i].Cells[4].Value = "Force-Deleted";
                                                }
@@ -451,7 +451,7 @@ namespace Smiper2014
                                                        KillImage(fin.Name);
                                                        ClearAttributes(grid.Rows[i].Cells[5].Value.ToString());
                                                        File.Delete(grid.Rows[i].Cells[5].Value.ToString());
-                                                       histoty.Remove(grid.Rows[i].Cells[5].Value.ToString());
+                                                       history.Remove(grid.Rows[i].Cells[5].Value.ToString());
                                                        grid.Rows[i].Cells[1].Value = done.Image;
                                                        grid.Rows[i].Cells[4].Value = "Kill-Deleted";
                                                    }
@@ -543,7 +543,7 @@ namespace Smiper2014
                                                    {
                                                        ClearAttributes(grid.Rows[i].Cells[5].Value.ToString());
                                                        File.WriteAllText(grid.Rows[i].Cells[5].Value.ToString(), "");
-                                                       histoty.Remove(grid.Rows[i].Cells[5].Value.ToString());
+                                                       history.Remove(grid.Rows[i].Cells[5].Value.ToString());
                                                        grid.Rows[i].Cells[1].Value = done.Image;
                                                        grid.Rows[i].Cells[4].Value = "Force-Disinfected";
                                                    }
@@ -560,7 +560,7 @@ namespace Smiper2014
 
                                                            if (!File.Exists(grid.Rows[i].Cells[5].Value.ToString()))
                                                            {
-                                                               histoty.Remove(grid.Rows[i].Cells[5].Value.ToString());
+                                                               history.Remove(grid.Rows[i].Cells[5].Value.ToString());
                                                            }
 
                                                        }

@@ -12,7 +12,7 @@ namespace Smiper2014
         public loader()
         {
             InitializeComponent();
-            Program.cloaselaoder = false;
+            Program.closeloader = false;
             Program.loaderopacity = 1;
         }
 
@@ -22,9 +22,9 @@ namespace Smiper2014
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
-            if (Program.cloaselaoder || Program.loaderopacity <= 0)
+            if (Program.closeloader || Program.loaderopacity <= 0)
             {
-                Program.cloaselaoder = false;
+                Program.closeloader = false;
                 timer1.Stop();
                 this.Close();
             }

@@ -26,13 +26,13 @@ namespace Smiper2014
         public NotifyIcon notifier;
         private media_scanner1 media_scanner11;
         private System.Windows.Forms.WebBrowser online;
-        private System.Windows.Forms.Timer crushguared;
+        private System.Windows.Forms.Timer crashguard;
         public System.Windows.Forms.Timer timer1;
         private string lasturl = "";
         private string lastchksum = "";
         private System.Windows.Forms.Timer timer2;
         private bool shown= false;
-        private string proadcast = "";
+        private string broadcast = "";
         public System.Windows.Forms.Timer daytimer;
         private System.ComponentModel.IContainer components = null;
 
@@ -119,23 +119,23 @@ namespace Smiper2014
                 bunifu.xml.XML xml = new bunifu.xml.XML();
                 string parameters = "";
                 string version = File.ReadAllText("database/version.ini");
-                string susspectslast = File.ReadAllText("database/lasthash.ini");
+                string suspectslast = File.ReadAllText("database/lasthash.ini");
                 if(File.Exists("database/susspects.db"))
                 {
                     string md5new = Bunifu.KenyanExperts.DTHasher.GetMD5Hash("database/susspects.db");
-                    string susspectsneww = File.ReadAllText("database/susspects.db");
+                    string suspectsnew = File.ReadAllText("database/susspects.db");
                     string older = File.Exists("database/lastsupects.ini") ? File.ReadAllText("database/lastsupects.ini") : "";
                     // Uploads only when the hash has changed. Removing the previous copy sends
                     // just the appended text, e.g. old "a\n" and new "a\nb\n" send "b\n"; with no
                     // previous copy (first run) all of it is sent. The copy and hash are saved
                     // before sending, so those lines are not sent again even if the request fails.
-                    if (susspectslast != md5new)
+                    if (suspectslast != md5new)
                     {
-                        susspectslast = md5new;
-                        parameters += "suspects=" + (older.Length > 0 ? susspectsneww.Replace(older,"") : susspectsneww);
+                        suspectslast = md5new;
+                        parameters += "suspects=" + (older.Length > 0 ? suspectsnew.Replace(older,"") : suspectsnew);
                         File.Copy("database/susspects.db","database/lastsupects.ini",true);
                       
-                        File.WriteAllText("database/lasthash.ini", susspectslast);
+                        File.WriteAllText("database/lasthash.ini", suspectslast);
                     }
                 }
                 // With no new suspects, the body starts with "&version=".
@@ -166,24 +166,24 @@ namespace Smiper2014
 
                     if (xml.Exist("message", http.Responce))
                     {
-                        string mess = File.ReadAllText("lastmessage.ini");
-                        string nesses = xml.ParseXML("message", http.Responce);
+                        string lastmessage = File.ReadAllText("lastmessage.ini");
+                        string newmessage = xml.ParseXML("message", http.Responce);
                         // Comparing with the stored text keeps the same broadcast from being
                         // queued again.
-                        if (nesses != mess)
+                        if (newmessage != lastmessage)
                         {
-                            proadcast = nesses.Replace("[username]", Environment.UserName).Replace("[computername]", Environment.UserDomainName);
+                            broadcast = newmessage.Replace("[username]", Environment.UserName).Replace("[computername]", Environment.UserDomainName);
                                 File.WriteAllText("lastmessage.ini", xml.ParseXML("message", http.Responce));
                         }
                     }
                     string lastpublicmessage = File.ReadAllText("lastpmessage.ini");
-                    // When both kinds of message are new, this one overwrites proadcast.
+                    // When both kinds of message are new, this one overwrites broadcast.
                     if (xml.Exist("pmessage", http.Responce))
                     {
-                        string nesses = xml.ParseXML("pmessage", http.Responce);
-                        if (nesses != lastpublicmessage)
+                        string newmessage = xml.ParseXML("pmessage", http.Responce);
+                        if (newmessage != lastpublicmessage)
                         {
-                            proadcast = nesses.Replace("[username]", Environment.UserName).Replace("[computername]", Environment.UserDomainName);
+                            broadcast = newmessage.Replace("[username]", Environment.UserName).Replace("[computername]", Environment.UserDomainName);
                             File.WriteAllText("lastpmessage.ini", xml.ParseXML("pmessage", http.Responce));
                         }
                     }
@@ -220,18 +220,18 @@ namespace Smiper2014
             HttpSender http = new HttpSender(Program.server + "messaging.php");
             string parameters = "";
             string version = File.ReadAllText("database/version.ini");
-            string susspectslast = File.ReadAllText("database/lasthash.ini");
+            string suspectslast = File.ReadAllText("database/lasthash.ini");
             if (File.Exists("database/susspects.db"))
             {
                 string md5new = Bunifu.KenyanExperts.DTHasher.GetMD5Hash("database/susspects.db");
-                string susspectsneww = File.ReadAllText("database/susspects.db");
+                string suspectsnew = File.ReadAllText("database/susspects.db");
                 string older = File.Exists("database/lastsupects.ini") ? File.ReadAllText("database/lastsupects.ini") : "";
-                if (susspectslast != md5new)
+                if (suspectslast != md5new)
                 {
-                    susspectslast = md5new;
-                    parameters += "suspects=" + (older.Length > 0 ? susspectsneww.Replace(older, "") : susspectsneww);
+                    suspectslast = md5new;
+                    parameters += "suspects=" + (older.Length > 0 ? suspectsnew.Replace(older, "") : suspectsnew);
                     File.Copy("database/susspects.db", "database/lastsupects.ini", true);
-                    File.WriteAllText("database/lasthash.ini", susspectslast);
+                    File.WriteAllText("database/lasthash.ini", suspectslast);
                 }
             }
             parameters += "&user=" + Environment.UserName;
@@ -355,9 +355,9 @@ namespace Smiper2014
         /// Heartbeat every 1000 ms. The value is the current second (0–59), so it keeps changing
         /// while the tray runs. The timer is off during the write so ticks do not overlap.
         /// </summary>
-        private void crushguared_Tick(object sender, EventArgs e)
+        private void crashguard_Tick(object sender, EventArgs e)
         {
-            crushguared.Enabled = false;
+            crashguard.Enabled = false;
             try
             {
               
@@ -381,7 +381,7 @@ namespace Smiper2014
             {
 
             }
-            crushguared.Enabled = true;
+            crashguard.Enabled = true;
         }
 
         /// <summary>
@@ -392,10 +392,10 @@ namespace Smiper2014
         {
             try
             {
-                if (Program.ThreatLog.histoty.Count > 0)
+                if (Program.ThreatLog.history.Count > 0)
                 {
                     Program.trayupdate = false;
-                    notifier.ShowBalloonTip(60000, "Bunifu Sniper Anti-Malware", "Hey " + Environment.UserName + ",\nThere are " + Program.ThreatLog.histoty.Count + " unresolved threats, Click here to fix now", ToolTipIcon.Error);
+                    notifier.ShowBalloonTip(60000, "Bunifu Sniper Anti-Malware", "Hey " + Environment.UserName + ",\nThere are " + Program.ThreatLog.history.Count + " unresolved threats, Click here to fix now", ToolTipIcon.Error);
                 }
                 Thread thr = new Thread(checkmessage);
                 // A new thread each minute, so a slow request can overlap the next one.
@@ -422,7 +422,7 @@ namespace Smiper2014
                     new vdupdate(lasturl, lastchksum).Show();
               }
             }
-            else if(Program.ThreatLog.histoty.Count()>0)
+            else if(Program.ThreatLog.history.Count()>0)
             {
             
                Program.ThreatLog.Show();
@@ -435,10 +435,10 @@ namespace Smiper2014
         /// </summary>
         private void timer2_Tick(object sender, EventArgs e)
         {
-            if (proadcast.Length > 0)
+            if (broadcast.Length > 0)
             {
-                Program.messagebox.messages.Add("<msg>" + proadcast + "</msg><time>0</time>");
-                proadcast = "";
+                Program.messagebox.messages.Add("<msg>" + broadcast + "</msg><time>0</time>");
+                broadcast = "";
             }
         }
 
@@ -511,7 +511,7 @@ namespace Smiper2014
             this.toolStripMenuItem5 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.online = new System.Windows.Forms.WebBrowser();
-            this.crushguared = new System.Windows.Forms.Timer(this.components);
+            this.crashguard = new System.Windows.Forms.Timer(this.components);
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.timer2 = new System.Windows.Forms.Timer(this.components);
             this.media_scanner11 = new media_scanner1();
@@ -582,11 +582,11 @@ namespace Smiper2014
             this.online.Size = new System.Drawing.Size(20, 20);
             this.online.TabIndex = 2;
             // 
-            // crushguared
+            // crashguard
             // 
-            this.crushguared.Enabled = true;
-            this.crushguared.Interval = 1000;
-            this.crushguared.Tick += new System.EventHandler(this.crushguared_Tick);
+            this.crashguard.Enabled = true;
+            this.crashguard.Interval = 1000;
+            this.crashguard.Tick += new System.EventHandler(this.crashguard_Tick);
             // 
             // timer1
             // 

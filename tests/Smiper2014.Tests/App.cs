@@ -139,7 +139,7 @@ namespace Smiper2014.Tests
             Assert.True(WaitFor(() =>
             {
                 Program.ThreatLog.insert("<path>" + file + "</path><type>Signature</type>");
-                return WaitFor(() => Ui(() => Program.ThreatLog.Visible && Program.ThreatLog.histoty.Contains(file)), 2);
+                return WaitFor(() => Ui(() => Program.ThreatLog.Visible && Program.ThreatLog.history.Contains(file)), 2);
             }));
             return file;
         }
