@@ -186,7 +186,7 @@ namespace Smiper2014
         private void cloudStartMenuButton2_Click_1(object sender, EventArgs e)
         {
             messages.Clear();
-            if(Program.s6)
+            if(Program.FadeEnabled)
             {
                 new Thread(new ThreadStart(this.fade_out)).Start();
             }
@@ -210,7 +210,7 @@ namespace Smiper2014
             }
             if (messages.Count > 0)
             {
-                if (Program.s6)
+                if (Program.FadeEnabled)
                 {
                     Opacity = 0;
                     if (!Visible) {
@@ -269,7 +269,7 @@ namespace Smiper2014
 
         /// <summary>
         /// OK drops the current message. Only on an empty queue does it close the window, fading
-        /// when Program.s6 is set.
+        /// when Program.FadeEnabled is set.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
@@ -279,7 +279,7 @@ namespace Smiper2014
             }
             else
             {
-                if (Program.s6)
+                if (Program.FadeEnabled)
                 {
                     new Thread(new ThreadStart(this.fade_out)).Start();
                 }

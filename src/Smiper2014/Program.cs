@@ -39,7 +39,7 @@ namespace Smiper2014
         public static trayicon icon = new trayicon();
         public static bool closeloader = false;
         public static double   loaderopacity = 0.0;
-        public static bool s1, MonitorChangesEnabled, ExplorerScanEnabled, s4, s5, s6;
+        public static bool AlertSoundMuted, MonitorChangesEnabled, ExplorerScanEnabled, s4, ThreatListEnabled, FadeEnabled;
         public static List<String> netwkpaths = new List<string>();
         public static List<String> prev_heuristics = new List<string>();
         public static action ThreatLog = new action();
@@ -131,7 +131,7 @@ namespace Smiper2014
                 // starts.
                 if (System.IO.File.Exists("settings/1.ini"))
                 {
-                    s1 = bool.Parse(System.IO.File.ReadAllText("settings/1.ini"));
+                    AlertSoundMuted = bool.Parse(System.IO.File.ReadAllText("settings/1.ini"));
                 }
                 if (System.IO.File.Exists("settings/2.ini"))
                 {
@@ -149,12 +149,12 @@ namespace Smiper2014
                 }
                 if (System.IO.File.Exists("settings/5.ini"))
                 {
-                    s5 = bool.Parse(System.IO.File.ReadAllText("settings/5.ini"));
+                    ThreatListEnabled = bool.Parse(System.IO.File.ReadAllText("settings/5.ini"));
                 }
 
                 if (System.IO.File.Exists("settings/6.ini"))
                 {
-                    s6 = bool.Parse(System.IO.File.ReadAllText("settings/6.ini"));
+                    FadeEnabled = bool.Parse(System.IO.File.ReadAllText("settings/6.ini"));
                     
                 }
                 if (System.IO.File.Exists("settings/slider.ini"))

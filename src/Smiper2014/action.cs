@@ -135,9 +135,9 @@ namespace Smiper2014
             ThreadStart go = null;
             try
             {
-                // Reports are taken only while Program.s5 is set, and are discarded otherwise.
+                // Reports are taken only while Program.ThreatListEnabled is set, and are discarded otherwise.
                 // addlist runs on its own thread and uses Invoke for every grid change.
-                if (Program.s5)
+                if (Program.ThreatListEnabled)
                 {
                    
                     if (go == null)
@@ -224,9 +224,9 @@ namespace Smiper2014
                         if (this.Visible)
                         {
                             // The sound plays once per alert. play stays false until the Ignore or
-                            // close button resets it, and Program.s1 suppresses the sound
+                            // close button resets it, and Program.AlertSoundMuted suppresses the sound
                             // entirely.
-                            if (play && Program.s1 == false)
+                            if (play && Program.AlertSoundMuted == false)
                             {
                                 swarn.Play();
                                 play = false;

@@ -93,14 +93,14 @@ namespace Smiper2014.Tests
 
             string other = Path.Combine(App.Folder("off"), "off.exe");
             File.WriteAllText(other, App.Eicar);
-            Program.s5 = false;
+            Program.ThreatListEnabled = false;
             try
             {
                 Program.ThreatLog.insert("<path>" + other + "</path><type>Signature</type>");
                 System.Threading.Thread.Sleep(500);
                 Assert.False(App.Listed(p => p == other, 0.5));
             }
-            finally { Program.s5 = true; }
+            finally { Program.ThreatListEnabled = true; }
             File.Delete(file);
             File.Delete(anchor);
             Assert.True(App.WaitFor(() => Row(file) == null && Row(anchor) == null));

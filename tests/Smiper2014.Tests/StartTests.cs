@@ -12,7 +12,7 @@ namespace Smiper2014.Tests
         {
             Assert.Contains("44d88612fea8a8f36de82e1278abb02f", Program.heuristics);
             Assert.Equal(App.ServerUrl, Program.server);
-            Assert.True(Program.s5);
+            Assert.True(Program.ThreatListEnabled);
             Assert.Contains(".exe", Program.MALEXT);
             Assert.NotNull(App.Open<licence>());
             Assert.False(Program.activated);

@@ -70,23 +70,23 @@ namespace Smiper2014.Tests
         public void SettingsOpenWithTheCurrentValuesAndSaveWritesThemAndTakesEffect()
         {
             settings dialog = Dialog<settings>("button3_Click");
-            Assert.Equal(Program.s1, App.Ui(() => App.Get<CheckBox>(dialog, "c1").Checked));
-            Assert.Equal(Program.s5, App.Ui(() => App.Get<CheckBox>(dialog, "c5").Checked));
+            Assert.Equal(Program.AlertSoundMuted, App.Ui(() => App.Get<CheckBox>(dialog, "c1").Checked));
+            Assert.Equal(Program.ThreatListEnabled, App.Ui(() => App.Get<CheckBox>(dialog, "c5").Checked));
             App.Ui(() => App.Get<CheckBox>(dialog, "c1").Checked = true);
             App.Ui(() => App.Get<TrackBar>(dialog, "slider").Value = 4);
             App.Click(App.Get<Button>(dialog, "save"));
             Assert.True(App.WaitFor(() => App.Open<settings>() == null));
             try
             {
-                Assert.True(Program.s1);
+                Assert.True(Program.AlertSoundMuted);
                 Assert.Equal(4, Program.slid);
                 Assert.True(bool.Parse(File.ReadAllText("settings/1.ini")));
                 Assert.Equal(4, int.Parse(File.ReadAllText("settings/slider.ini")));
-                Assert.Equal(Program.s5, bool.Parse(File.ReadAllText("settings/5.ini")));
+                Assert.Equal(Program.ThreatListEnabled, bool.Parse(File.ReadAllText("settings/5.ini")));
             }
             finally
             {
-                Program.s1 = false;
+                Program.AlertSoundMuted = false;
                 Program.slid = 0;
                 File.WriteAllText("settings/1.ini", "False");
                 File.WriteAllText("settings/slider.ini", "0");
