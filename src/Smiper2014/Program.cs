@@ -29,7 +29,7 @@ namespace Smiper2014
         public static string idlescan = "";
         public static bool rungui = true;
         public static int scannerleft=0;
-        public static string heuristics = ""; 
+        public static string signatures = ""; 
         /// <summary>
         /// Static fields initialize in textual order before Main's body. The service's drive-watch
         /// thread therefore starts before settings load, and events seen before settings/2.ini is
@@ -186,7 +186,7 @@ namespace Smiper2014
                 #endregion
 
                 #region read the database
-                heuristics = System.IO.File.ReadAllText("database/database.sdd");
+                signatures = System.IO.File.ReadAllText("database/database.sdd");
                 #endregion
 
                 #region original 2 line startup code

@@ -13,12 +13,12 @@ namespace Smiper2014
 
         /// <summary>
         /// Shows the definitions version from database/version.ini, the number of signatures
-        /// (non-empty lines of Program.heuristics) and Program.licinfo.
+        /// (non-empty lines of Program.signatures) and Program.licinfo.
         /// </summary>
         private void info_Load(object sender, EventArgs e)
         {
             int count = 0;
-            foreach (string line in Program.heuristics.Split('\n'))
+            foreach (string line in Program.signatures.Split('\n'))
             {
                 if (line.Trim().Length > 0)
                 {

@@ -6,7 +6,7 @@ using Bunifu.KenyanExperts;
 namespace Smiper2014
 {
     /// <summary>
-    /// Signature checks against the database in Program.heuristics (database/database.sdd), one
+    /// Signature checks against the database in Program.signatures (database/database.sdd), one
     /// lowercase MD5 per line.
     /// </summary>
     static class signature_module
@@ -19,10 +19,10 @@ namespace Smiper2014
             string md5 = DTHasher.GetMD5Hash(file);
             lock (signatures)
             {
-                // The set is rebuilt whenever Program.heuristics has been replaced (an update).
-                if (!ReferenceEquals(loaded, Program.heuristics))
+                // The set is rebuilt whenever Program.signatures has been replaced (an update).
+                if (!ReferenceEquals(loaded, Program.signatures))
                 {
-                    loaded = Program.heuristics;
+                    loaded = Program.signatures;
                     signatures.Clear();
                     foreach (string line in loaded.Split('\n'))
                     {

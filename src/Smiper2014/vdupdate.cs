@@ -72,7 +72,7 @@ namespace Smiper2014
                 else
                 {
                     File.Copy(tempfile, "database/database.sdd", true);
-                    Program.heuristics = File.ReadAllText("database/database.sdd");
+                    Program.signatures = File.ReadAllText("database/database.sdd");
                     int version = int.Parse(File.ReadAllText("database/version.ini").Trim()) + 1;
                     File.WriteAllText("database/version.ini", version.ToString());
                     msg = "<msg>Virus definitions updated to version " + version + "</msg><time>3000</time>";

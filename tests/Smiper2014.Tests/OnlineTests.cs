@@ -44,7 +44,7 @@ namespace Smiper2014.Tests
                 });
                 Assert.True(App.Queued("updated to version " + next));
                 Assert.Equal(next, Version());
-                Assert.Contains(added, Program.heuristics);
+                Assert.Contains(added, Program.signatures);
                 Assert.Equal(File.ReadAllText(file), File.ReadAllText("database/database.sdd"));
                 Assert.False(Program.isupdate);
             }
@@ -65,7 +65,7 @@ namespace Smiper2014.Tests
                 Assert.True(App.Queued("download failed"));
                 Assert.Equal(version, Version());
                 Assert.Equal(database, File.ReadAllText("database/database.sdd"));
-                Assert.Equal(database, Program.heuristics);
+                Assert.Equal(database, Program.signatures);
                 Assert.False(Program.isupdate);
             }
             finally { File.Delete(file); }

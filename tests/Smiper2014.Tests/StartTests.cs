@@ -10,7 +10,7 @@ namespace Smiper2014.Tests
         [Fact]
         public void StartLoadsDataAndSettingsThenStopsAtTheLicenceCheck()
         {
-            Assert.Contains("44d88612fea8a8f36de82e1278abb02f", Program.heuristics);
+            Assert.Contains("44d88612fea8a8f36de82e1278abb02f", Program.signatures);
             Assert.Equal(App.ServerUrl, Program.server);
             Assert.True(Program.ThreatListEnabled);
             Assert.Contains(".exe", Program.MALEXT);

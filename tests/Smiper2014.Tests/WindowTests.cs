@@ -97,7 +97,7 @@ namespace Smiper2014.Tests
         public void InfoShowsTheDefinitionsVersionSignatureCountAndLicence()
         {
             info dialog = Dialog<info>("button4_Click");
-            int signatures = Program.heuristics.Split('\n').Count(l => l.Trim().Length > 0);
+            int signatures = Program.signatures.Split('\n').Count(l => l.Trim().Length > 0);
             string text = App.Ui(() => string.Join("|", dialog.Controls.Cast<Control>().Select(c => c.Text)));
             Assert.Contains(File.ReadAllText("database/version.ini").Trim(), App.Ui(() => App.Get<Label>(dialog, "version").Text));
             Assert.Contains(signatures.ToString(), App.Ui(() => App.Get<Label>(dialog, "signatures").Text));
