@@ -26,8 +26,6 @@ namespace Smiper2014
         public action()
         {
             InitializeComponent();
-            int day = DateTime.Today.Month;
-            int tday = DateTime.Today.Day;
             // Starts hidden. addlist shows it whenever a new path is listed.
             this.Hide();
         }
@@ -203,13 +201,12 @@ namespace Smiper2014
                             log = "<virus>" + fi.Name + "</virus><type>" + grid.Rows[grid.Rows.Count - 1].Cells[3].Value.ToString() + "</type><path>" + path + "</path><time>" + DateTime.Now.ToShortTimeString() + "</time>\n";
                           }));
 
-                    // day holds the month number, so log lines go to logs/<month>/<day>. For
-                    // example, 7 March writes to logs/3/7.
-                    int day = DateTime.Today.Month;
-                    int tday = DateTime.Today.Day;
-                    if (!Directory.Exists("logs/" + day))
+                    // Log lines go to logs/<month>/<day>: for example, 7 March writes to
+                    // logs/3/7.
+                    int month = DateTime.Today.Month;
+                    if (!Directory.Exists("logs/" + month))
                     {
-                        Directory.CreateDirectory("logs/" + day);
+                        Directory.CreateDirectory("logs/" + month);
                     }
                     // logs is changed only on the UI thread, where the timer and the buttons also
                     // read and flush it.
@@ -345,9 +342,9 @@ namespace Smiper2014
                 // logs/<month>/<day> file whose folder addlist creates.
                 if (logs.Length > 0)
                 {
-                    int day = DateTime.Today.Month;
-                    int tday = DateTime.Today.Day;
-                    File.AppendAllText("logs/" + day + "/" + tday, logs);
+                    int month = DateTime.Today.Month;
+                    int day = DateTime.Today.Day;
+                    File.AppendAllText("logs/" + month + "/" + day, logs);
                     logs = "";
                 }
                 history.Clear();
@@ -609,9 +606,9 @@ namespace Smiper2014
         {
             if (logs.Length > 0)
             {
-                int day = DateTime.Today.Month;
-                int tday = DateTime.Today.Day;
-                File.AppendAllText("logs/" + day + "/" + tday, logs);
+                int month = DateTime.Today.Month;
+                int day = DateTime.Today.Day;
+                File.AppendAllText("logs/" + month + "/" + day, logs);
                 logs = "";
             }
             filter();
@@ -626,9 +623,9 @@ namespace Smiper2014
         {
             if (logs.Length > 0)
             {
-                int day = DateTime.Today.Month;
-                int tday = DateTime.Today.Day;
-                File.AppendAllText("logs/" + day + "/" + tday, logs);
+                int month = DateTime.Today.Month;
+                int day = DateTime.Today.Day;
+                File.AppendAllText("logs/" + month + "/" + day, logs);
                 logs = "";
             }
             filter();
