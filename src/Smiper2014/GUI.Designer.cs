@@ -49,7 +49,7 @@ namespace Smiper2014
             this.paging = new System.Windows.Forms.PictureBox();
             this.sengine = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.fullScanToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.quickScanToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem4 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
@@ -597,7 +597,7 @@ namespace Smiper2014
             this.sengine.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.sengine.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuItem1,
-            this.fullScanToolStripMenuItem,
+            this.quickScanToolStripMenuItem,
             this.toolStripMenuItem3,
             this.toolStripMenuItem4,
             this.toolStripMenuItem2});
@@ -614,15 +614,15 @@ namespace Smiper2014
             this.toolStripMenuItem1.Text = "Full Scan";
             this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
             // 
-            // fullScanToolStripMenuItem
+            // quickScanToolStripMenuItem
             // 
-            this.fullScanToolStripMenuItem.BackColor = System.Drawing.Color.Transparent;
-            this.fullScanToolStripMenuItem.ForeColor = System.Drawing.Color.Goldenrod;
-            this.fullScanToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("fullScanToolStripMenuItem.Image")));
-            this.fullScanToolStripMenuItem.Name = "fullScanToolStripMenuItem";
-            this.fullScanToolStripMenuItem.Size = new System.Drawing.Size(144, 22);
-            this.fullScanToolStripMenuItem.Text = "Quick Scan";
-            this.fullScanToolStripMenuItem.Click += new System.EventHandler(this.fullScanToolStripMenuItem_Click);
+            this.quickScanToolStripMenuItem.BackColor = System.Drawing.Color.Transparent;
+            this.quickScanToolStripMenuItem.ForeColor = System.Drawing.Color.Goldenrod;
+            this.quickScanToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("quickScanToolStripMenuItem.Image")));
+            this.quickScanToolStripMenuItem.Name = "quickScanToolStripMenuItem";
+            this.quickScanToolStripMenuItem.Size = new System.Drawing.Size(144, 22);
+            this.quickScanToolStripMenuItem.Text = "Quick Scan";
+            this.quickScanToolStripMenuItem.Click += new System.EventHandler(this.quickScanToolStripMenuItem_Click);
             // 
             // toolStripMenuItem3
             // 
@@ -1186,7 +1186,7 @@ namespace Smiper2014
         private System.Windows.Forms.PictureBox pscan;
         private System.Windows.Forms.ContextMenuStrip sengine;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem fullScanToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem quickScanToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem3;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem4;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;

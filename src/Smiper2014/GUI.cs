@@ -469,7 +469,7 @@ namespace Smiper2014
         /// <summary>
         /// The quick scan covers a fixed set of special folders instead of whole drives.
         /// </summary>
-        private void fullScanToolStripMenuItem_Click(object sender, EventArgs e)
+        private void quickScanToolStripMenuItem_Click(object sender, EventArgs e)
         {
             List<string> mylist = new List<string>();
             mylist.Add(new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.Startup)).FullName);
@@ -500,12 +500,12 @@ namespace Smiper2014
 
         /// <summary>
         /// Scans ready removable drives but also runs the autorun check on ready fixed drives.
-        /// haserr becomes true once any ready removable drive is found, and it decides between
-        /// opening the scanner and showing the message.
+        /// hasremovable becomes true once any ready removable drive is found, and it decides
+        /// between opening the scanner and showing the message.
         /// </summary>
         private void toolStripMenuItem2_Click(object sender, EventArgs e)
         {
-            bool haserr = false;
+            bool hasremovable = false;
             List<string> mylist = new List<string>();
             string[] drives = Environment.GetLogicalDrives();
             foreach (string drive in drives)
@@ -518,7 +518,7 @@ namespace Smiper2014
                     heuristic_module.scanautorun(drive);
 
                     mylist.Add(drive);
-                    haserr = true;
+                    hasremovable = true;
 
                 }
                 if (di.DriveType == DriveType.Fixed && di.IsReady == true)
@@ -529,7 +529,7 @@ namespace Smiper2014
                 }
                 
             }
-            if (haserr)
+            if (hasremovable)
             {
                 // Shown modelessly, unlike the recovery scanner in button6_Click, which is modal.
                 virus_scannerv1 vs = new virus_scannerv1(mylist, "Removable media scan...");
@@ -869,8 +869,8 @@ namespace Smiper2014
 
         private void button4_Click(object sender, EventArgs e)
         {
-            info mygraph = new info();
-            mygraph.ShowDialog();
+            info myinfo = new info();
+            myinfo.ShowDialog();
         }
 
         /// <summary>

@@ -12,8 +12,8 @@ namespace Smiper2014
     {
         private MoveForm.moveform mf = new MoveForm.moveform();
         List<FileSystemWatcher> fsw = new System.Collections.Generic.List<System.IO.FileSystemWatcher>();
-        private List<string> v = new List<string>();
-        private List<string> h = new List<string>();
+        private List<string> reported = new List<string>();
+        private List<string> protectedshares = new List<string>();
 
         public net_protect()
         {
@@ -50,9 +50,9 @@ namespace Smiper2014
                 {
                     // The entry text must match the string passed to insert character for
                     // character, or the duplicate check misses.
-                    if (!v.Contains("<path>" + e.FullPath + "</path><type>Signature Vir</type>"))
+                    if (!reported.Contains("<path>" + e.FullPath + "</path><type>Signature Vir</type>"))
                     {
-                        v.Add("<path>" + e.FullPath + "</path><type>Signature Vir</type>");
+                        reported.Add("<path>" + e.FullPath + "</path><type>Signature Vir</type>");
                         Program.ThreatLog.insert("<path>" + e.FullPath + "</path><type>Signature Vir</type>");
                     }
                 }
@@ -113,7 +113,7 @@ namespace Smiper2014
             {
                 // The four-space "[Protected]" marker is stripped before the lookup, so "docs
                 // [Protected]" on PC1 is matched as \\PC1\docs.
-                if (h.Contains(@"\\" + selitem + @"\" + i.Replace("    [Protected]", "")))
+                if (protectedshares.Contains(@"\\" + selitem + @"\" + i.Replace("    [Protected]", "")))
                 {
                     results.Items.Add(i + "    [Protected]");
                 }
@@ -253,9 +253,9 @@ namespace Smiper2014
                         new Thread(() => {
                             protect_network(share); 				
                         }).Start();
-                        // h marks the share as protected in the listings of this window, and
-                        // netwkpaths does the same for the program.
-                        h.Add(@"\\" + listBox2.SelectedItem.ToString() + @"\" + listBox1.SelectedItem.ToString().Replace("    [Protected]", ""));
+                        // protectedshares marks the share as protected in the listings of this
+                        // window, and netwkpaths does the same for the program.
+                        protectedshares.Add(@"\\" + listBox2.SelectedItem.ToString() + @"\" + listBox1.SelectedItem.ToString().Replace("    [Protected]", ""));
                         Program.netwkpaths.Add(@"\\" + listBox2.SelectedItem.ToString() + @"\" + listBox1.SelectedItem.ToString().Replace("    [Protected]", ""));
                         Program.messagebox.messages.Add("<msg>Sniper realtime protection extended to " + listBox2.SelectedItem.ToString() + " resource " + listBox1.SelectedItem.ToString().Replace("    [Protected]", "") + "</msg><time>3000</time>");
                         // The marker added here is the exact text that the Replace calls strip.
