@@ -177,8 +177,6 @@ namespace Smiper2014
                 ThreatLog.Opacity = 1;// make the form visible
                 #endregion
 
-                bunifu.xml.XML xml = new bunifu.xml.XML();
-
                 #region script check database
                 scriptexet = new List<string>(System.IO.File.ReadAllLines("database/criptext.inf"));
                 MALEXT = new List<string>(System.IO.File.ReadAllLines("database/malext.inf"));

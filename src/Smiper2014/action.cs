@@ -38,9 +38,6 @@ namespace Smiper2014
 
             try
             {
-                
-                Action updatesection = null;
-                Action updatesection1 = null;
                 for (int i = 0; i < grid.Rows.Count; i++)
                 {
                     string path = "";
@@ -55,47 +52,35 @@ namespace Smiper2014
                     FileInfo fi = new FileInfo(path);
                     if (!File.Exists(path))
                     {
-                        if (updatesection == null)
-                            updatesection = new Action(() =>
-                            {
-                                grid.Rows.RemoveAt(i);
-
-                            });
-                        this.Invoke(updatesection);
+                        this.Invoke(new Action(() =>
+                        {
+                            grid.Rows.RemoveAt(i);
+                        }));
                         // The next row has moved up into index i.
                         i--;
                     }
                     else if (fi.Length == 0)
                     {
-                        if (updatesection1 == null)
-                            updatesection1 = new Action(() =>
-                            {
-                                grid.Rows.RemoveAt(i);
-                            });
-                        this.Invoke(updatesection1);
+                        this.Invoke(new Action(() =>
+                        {
+                            grid.Rows.RemoveAt(i);
+                        }));
                         i--;
                     }
                 }
-                Action updatesection2 = null;
-               
-                if (updatesection2 == null)
-                    updatesection2 = new Action(() =>
+                this.Invoke(new Action(() =>
+                {
+                    label1.Text = "Infected Objects: " + grid.Rows.Count;
+                    // Once no rows remain, the path history is cleared so a file reported
+                    // again is listed afresh, and the window hides.
+                    if (grid.Rows.Count == 0)
                     {
-                        label1.Text = "Infected Objects: " + grid.Rows.Count;
-                        // Once no rows remain, the path history is cleared so a file reported
-                        // again is listed afresh, and the window hides.
-                        if (grid.Rows.Count == 0)
-                        {
-                            history.Clear();
-                            this.Hide();
-                        }
-                        // Re-arms timer1, which stopped itself before starting this pass.
-                        timer1.Enabled = true;
-                       
-                    });
-
-
-                this.Invoke(updatesection2);
+                        history.Clear();
+                        this.Hide();
+                    }
+                    // Re-arms timer1, which stopped itself before starting this pass.
+                    timer1.Enabled = true;
+                }));
             }
 
             catch (Exception ex)
@@ -130,20 +115,17 @@ namespace Smiper2014
         }
         public void insert(string data)
         {
-            ThreadStart go = null;
             try
             {
-                // Reports are taken only while Program.ThreatListEnabled is set, and are discarded otherwise.
-                // addlist runs on its own thread and uses Invoke for every grid change.
+                // Reports are taken only while Program.ThreatListEnabled is set, and are discarded
+                // otherwise. addlist runs on its own thread and uses Invoke for every grid change.
                 if (Program.ThreatListEnabled)
                 {
-                   
-                    if (go == null)
-                        go = delegate()
-                        {
-                            addlist(data);
-                            return;
-                        };
+                    ThreadStart go = delegate()
+                    {
+                        addlist(data);
+                        return;
+                    };
                     Thread th = new Thread(go);
                     th.Start();
                     return;
@@ -396,7 +378,6 @@ namespace Smiper2014
         /// </summary>
         private void cloudStartMenuButton5_Click_1(object sender, EventArgs e)
         {
-            ThreadStart go = null;
             try
             {
                
@@ -404,8 +385,7 @@ namespace Smiper2014
                 // The sleep runs on the UI thread, so the window does not respond for that second.
                 Thread.Sleep(1000);
 
-                if(go == null)
-                      go = delegate()
+                ThreadStart go = delegate()
                        {
                            // The whole loop runs inside Invoke, so the file work happens on the UI
                            // thread and the new thread only hands it over.
@@ -501,7 +481,6 @@ namespace Smiper2014
         /// </summary>
         private void cloudStartMenuButton6_Click(object sender, EventArgs e)
         {
-            ThreadStart go = null;
             try
             {
                 this.Cursor = grid.Cursor = panel1.Cursor = Cursors.WaitCursor;
@@ -509,10 +488,7 @@ namespace Smiper2014
                 btnscanengine.Enabled = false;
                 btnscanengine.ButtonText = "Close";
 
-                if (go == null)
-                    
-
-                      go = delegate()
+                ThreadStart go = delegate()
                        {
                           
 

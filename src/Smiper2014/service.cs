@@ -98,7 +98,7 @@ namespace Smiper2014
                             {
                                 FileInfo f = new FileInfo(file2);
 
-                                if (((FileAttributes)f.Attributes).ToString().ToLower().Contains("hidden") && (f.Extension.ToLower() == ".exe"))
+                                if (f.Attributes.ToString().ToLower().Contains("hidden") && (f.Extension.ToLower() == ".exe"))
                                 {
                                     if (signature_module.IS_INFECTED(f.FullName))
                                     {
