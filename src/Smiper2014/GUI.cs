@@ -671,8 +671,8 @@ namespace Smiper2014
 
         private void GUI_Load(object sender, EventArgs e)
         {
-          // Program.FadeEnabled chooses between the threaded fade and an immediate show. Without the fade,
-          // the loader is hidden at once by setting its opacity to 0.
+          // Program.FadeEnabled chooses between the threaded fade and an immediate show. Without the
+          // fade, the loader is hidden at once by setting its opacity to 0.
           if (Program.FadeEnabled)
           {
             new Thread(new ThreadStart(fade_in)).Start();

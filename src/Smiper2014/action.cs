@@ -203,8 +203,8 @@ namespace Smiper2014
                         if (this.Visible)
                         {
                             // The sound plays once per alert. play stays false until the Ignore or
-                            // close button resets it, and Program.AlertSoundMuted suppresses the sound
-                            // entirely.
+                            // close button resets it, and Program.AlertSoundMuted suppresses the
+                            // sound entirely.
                             if (play && Program.AlertSoundMuted == false)
                             {
                                 swarn.Play();
